@@ -1,0 +1,66 @@
+using UnityEngine;
+using System.Collections;
+
+public class Server : MonoBehaviour {
+
+    private string url = "http://www.game-server.example/server.php"; 
+
+
+	System.Action<string> callback;
+	void Awake(){
+		// Only the first instance registers itself and survives scene loads; later instances are
+		// left alone.
+		if(!Est.server){
+			Est.server = this;
+			DontDestroyOnLoad(gameObject);
+		}
+	}
+	public void Send(object fields,System.Action<string> call){
+		// One shared flag and callback, so a new Send replaces any request still pending.
+		pedidoRealizado = false;
+		callback = call;
+		currentFields = fields;
+		StartCoroutine(serverI (fields));
+		// After 10 seconds this only logs; the request keeps running and its reply is still
+		// delivered.
+		setTimeout(()=>{
+			if(!pedidoRealizado){
+				Debug.Log("DEMOROU DEMAIS");
+				
+			}
+		},10);
+	}
+    object currentFields;
+	public IEnumerator serverI(object fields){  
+		   
+		WWWForm ff = new WWWForm();
+		foreach (var field in fields.GetType().GetProperties()){
+			// Each public property becomes a form field through ToString; a null property value
+			// throws here.
+			ff.AddField(field.Name.ToString(),field.GetValue(fields,null).ToString());
+		}
+        ff.AddField("game","spotter");
+		
+		WWW w = new WWW(url, ff);   
+		yield return w;
+		if(!pedidoRealizado){
+			pedidoRealizado = true;
+			if (w.error != null){
+                Debug.Log("ERRO AO CONECTAR");
+			}else{
+				Debug.Log("codigo obtido = "+w.text);
+				callback(w.text);
+			}                
+		}
+
+	}
+
+    public void setTimeout(System.Action a,float tempo){
+		StartCoroutine(SETTIMEOUT(a,tempo));
+	}
+	public IEnumerator SETTIMEOUT(System.Action a,float tempo){
+		yield return new WaitForSeconds(tempo);
+		a();
+	}
+   private  bool pedidoRealizado;
+}
