@@ -327,6 +327,7 @@ public class Button : MonoBehaviour {
 		// Slot i on tab conquistaAba reads entry i + 10 * conquistaAba, e.g. slot 3 on tab 2 reads
 		// 23.
 		GameObject.Find ("conquistasTxt").GetComponent<tk2dTextMesh> ().text = "" + Main.conquistasValores [i + (10 * Est.main.conquistaAba)] ["nome"];
+		marcarConq ();
 	}
 	void marcarConq(){
 		GameObject resp=GameObject.Find("marcacao");

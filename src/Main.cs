@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using System.Linq;
 using MiniJSON;
 using Facebook;
-using Energy;
-using tutorial;
 using UnityEngine;
 using System.Runtime.InteropServices;
 using System.Text;
