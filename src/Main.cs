@@ -991,6 +991,7 @@ public class Main : MonoBehaviour {
 
 			marcarResposta(btn,true);
 			tempoGeral += 5;
+			TestaConquistasTipo("acumulesegundos");
 			
 			
 			if(modoBonus){
@@ -1017,6 +1018,7 @@ public class Main : MonoBehaviour {
 
 			setTimeout(delegate() {
 				Est.pontos += cenario;
+				TestaConquistasTipo("pontos");
 				
 				podePontos = true;
 				MusicManager.playShot("Sons/ganhando pontos",Est.desejaSom);
@@ -1072,6 +1074,7 @@ public class Main : MonoBehaviour {
 	
 	public void StartGame(){
 		btPause.SetActive(true);
+		setConquista("joguevezes");
 		
 		GameObject.Find("level1").GetComponent<tk2dTextMesh>().text = ""+(1);
 		GameObject.Find("level2").GetComponent<tk2dTextMesh>().text = ""+(1);
@@ -1494,7 +1497,7 @@ public class Main : MonoBehaviour {
 				}
 			break;
 			case "passedelvl":
-				if(level >= numA){
+				if(passedelevel >= numA){
 					GanhaConquista(codC);
 				}
 			break;

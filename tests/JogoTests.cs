@@ -109,6 +109,21 @@ public class JogoTests {
 	}
 
 	[Fact]
+	public void Trophies_PlayPointsSecondsAndLevelsCanBeWon(){
+		Jogo.Novo(() => PlayerPrefs.SetInt("joguevezes", 9));
+		Jogo.Jogar();
+		Assert.Equal(1, PlayerPrefs.GetInt("conq24"));
+		Jogo.Acertar();
+		Assert.Equal(1, PlayerPrefs.GetInt("conq12"));
+		Jogo.Acertar();
+		Assert.Equal(1, PlayerPrefs.GetInt("conq21"));
+		while(Est.pontos < 700) Jogo.Acertar();
+		Assert.Equal(10, Est.main.passedelevel);
+		Assert.Equal(1, PlayerPrefs.GetInt("conq15"));
+		Assert.Equal(0, PlayerPrefs.GetInt("conq16"));
+	}
+
+	[Fact]
 	public void GameOver_WhenTheClockRunsOutShowsThePointsAndSavesNothingSignedOut(){
 		Jogo.Novo();
 		Jogo.Jogar();
