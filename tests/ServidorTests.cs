@@ -17,12 +17,24 @@ public class ServidorTests {
 	}
 
 	[Fact]
+	public void Ranking_AServerErrorIsLoggedAndTheRowsStay(){
+		Jogo.Novo();
+		Jogo.Cmd("wait 0.1");
+		Est.enderecoServidor = "http://www.games.example/nada/";
+		Est.main.AbrirRanking();
+		Jogo.Cmd("wait 0.1");
+		Assert.Contains("ERRO: Sem conex?o com o servidor.", Jogo.Saida);
+		Assert.Equal("0", Jogo.Linha(10, "points"));
+	}
+
+	[Fact]
 	public void Facebook_SignInRegistersAndKeepsTheId_SignOutClearsIt(){
 		Jogo.Novo();
 		Entrar();
 		Assert.Equal(usuario, PlayerPrefs.GetString("idFacebook"));
 		Assert.True(Est.id > 0);
-		Assert.Equal(Est.id, PlayerPrefs.GetInt("id"));
+		int id = Est.id;
+		Assert.Equal(id, PlayerPrefs.GetInt("id"));
 		Assert.Equal("Jogador Teste", Est.nomeFacebook);
 		Assert.Equal("BTN-facebook_out", Jogo.Sprite("Btface"));
 		Jogo.Relancar();
@@ -32,6 +44,9 @@ public class ServidorTests {
 		Assert.Equal(0, PlayerPrefs.GetInt("id"));
 		Assert.Equal("BTN-facebook", Jogo.Sprite("Btface"));
 		Assert.False(FB.IsLoggedIn);
+		Jogo.Cmd("wait 1.6");
+		Entrar();
+		Assert.Equal(id, PlayerPrefs.GetInt("id"));
 	}
 
 	[Fact]
@@ -49,6 +64,7 @@ public class ServidorTests {
 		Assert.True(int.Parse(Jogo.Linha(10, "points")) >= 20);
 		Assert.Equal("Jogador Teste", Jogo.Linha(9, "nome"));
 		Assert.Equal(Jogo.Linha(10, "points"), Jogo.Linha(9, "points"));
+		Assert.Equal(string.Empty, Jogo.Linha(8, "nome"));
 		Jogo.Cmd("click rankingVoltarMenu", "wait 3");
 		Assert.Equal("telaInicial", Est.currentTela);
 	}
