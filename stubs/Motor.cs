@@ -17,7 +17,7 @@ namespace UnityEngine {
 		public const float quadro = 1f / 30;
 		internal static readonly List<GameObject> objetos = new List<GameObject>();
 		static readonly List<Rotina> rotinas = new List<Rotina>();
-		static readonly Dictionary<(Type, string), MethodInfo> metodos = new Dictionary<(Type, string), MethodInfo>();
+		static readonly Dictionary<(Type, string), MethodInfo[]> metodos = new Dictionary<(Type, string), MethodInfo[]>();
 		const BindingFlags instancia = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
 		static bool carregada;
 		internal static KeyCode tecla;
@@ -88,16 +88,17 @@ namespace UnityEngine {
 
 		static bool Vivo(MonoBehaviour s){ return s && s.enabled && s.gameObject.activeInHierarchy; }
 
-		static MethodInfo Metodo(Type t, string nome){
-			if(!metodos.TryGetValue((t, nome), out var m)){
-				m = t.GetMethod(nome, instancia, null, Type.EmptyTypes, null);
-				metodos[(t, nome)] = m;
+		/// <summary>The script's methods of that name, looked up once a type.</summary>
+		static MethodInfo[] Metodos(MonoBehaviour s, string nome){
+			if(!metodos.TryGetValue((s.GetType(), nome), out var m)){
+				m = s.GetType().GetMethods(instancia).Where(c => c.Name == nome).ToArray();
+				metodos[(s.GetType(), nome)] = m;
 			}
 			return m;
 		}
 
 		static void Chamar(MonoBehaviour s, string nome){
-			var m = Metodo(s.GetType(), nome);
+			var m = Metodos(s, nome).FirstOrDefault(c => c.GetParameters().Length == 0);
 			if(m != null) Invocar(s, m, null);
 		}
 
@@ -117,7 +118,7 @@ namespace UnityEngine {
 		internal static void Enviar(GameObject o, string nome, object valor, bool comValor){
 			bool recebeu = false;
 			foreach(var s in o.componentes.OfType<MonoBehaviour>().ToList()){
-				var candidatos = s.GetType().GetMethods(instancia).Where(m => m.Name == nome).ToList();
+				var candidatos = Metodos(s, nome);
 				var m = comValor ? candidatos.FirstOrDefault(c => Aceita(c, valor)) : null;
 				m = m ?? candidatos.FirstOrDefault(c => c.GetParameters().Length == 0);
 				if(m == null) continue;
@@ -130,7 +131,7 @@ namespace UnityEngine {
 
 		/// <summary>Sends the message to every active script that has such a method, as the engine sends OnApplicationPause.</summary>
 		public static void Avisar(string nome, object valor){
-			foreach(var o in Ativos.Where(o => o.componentes.OfType<MonoBehaviour>().Any(s => s.GetType().GetMethods(instancia).Any(m => m.Name == nome)))){
+			foreach(var o in Ativos.Where(o => o.componentes.OfType<MonoBehaviour>().Any(s => Metodos(s, nome).Length > 0))){
 				Enviar(o, nome, valor, true);
 			}
 		}

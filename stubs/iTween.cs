@@ -32,10 +32,10 @@ public class iTween : MonoBehaviour {
 	public static void ShakePosition(GameObject target, Hashtable args){ Novo(target, "shake", args); }
 
 	public static void Stop(GameObject target){
-		foreach(var t in target.GetComponentsInChildren<iTween>().Where(t => t.gameObject == target)) Destroy(t);
+		Stop(target, false);
 	}
 	public static void Stop(GameObject target, bool includechildren){
-		foreach(var t in target.GetComponentsInChildren<iTween>().Where(t => includechildren || t.gameObject == target)) Destroy(t);
+		foreach(var t in includechildren ? target.GetComponentsInChildren<iTween>() : target.componentes.OfType<iTween>().ToArray()) Destroy(t);
 	}
 
 	static void Novo(GameObject alvo, string tipo, Hashtable args){
@@ -74,7 +74,7 @@ public class iTween : MonoBehaviour {
 	}
 
 	void Comecar(){
-		foreach(var outro in gameObject.GetComponentsInChildren<iTween>().Where(t => t != this && t.gameObject == gameObject && t.rodando && t.Tipo == Tipo)){
+		foreach(var outro in gameObject.componentes.OfType<iTween>().Where(t => t != this && t.rodando && t.Tipo == Tipo).ToList()){
 			Destroy(outro);
 		}
 		rodando = true;
