@@ -38,10 +38,10 @@ public static class Comandos {
 		if(Est.currentTela != tela) Console.WriteLine("== " + Est.currentTela + " ==");
 	}
 
-	/// <summary>Taps the object, if it is active and its collider is on.</summary>
+	/// <summary>Taps the object, if it is active, its collider is on and its own scale isn't 0 on x or y.</summary>
 	static void Clicar(string nome){
 		var o = GameObject.Find(nome);
-		if(o == null || o.collider == null || !o.collider.enabled){
+		if(o == null || o.collider == null || !o.collider.enabled || o.transform.localScale.x == 0 || o.transform.localScale.y == 0){
 			Console.WriteLine(nome + " can't be tapped now");
 			return;
 		}

@@ -91,7 +91,14 @@ public class JogoTests {
 		Jogo.Cmd("click btPular", "wait 3");
 		Assert.Equal((pergunta + 13) % 101, PlayerPrefs.GetInt("numMusicaAtualIngles"));
 		Assert.Equal(0, Jogo.Obj("btPular").transform.localScale.x);
+		pergunta = PlayerPrefs.GetInt("numMusicaAtualIngles");
+		relogio = Jogo.Texto("tempoGeral");
+		Jogo.Cmd("click btPular", "click btParaTempo", "wait 3");
+		Assert.Equal(pergunta, PlayerPrefs.GetInt("numMusicaAtualIngles"));
+		Assert.NotEqual(relogio, Jogo.Texto("tempoGeral"));
 		Assert.Equal(3, Est.main.useajuda);
+		Jogo.Cmd("key O", "wait 4", "click BTNreplay", "wait 8", "click btPular", "wait 3");
+		Assert.Equal((pergunta + 26) % 101, PlayerPrefs.GetInt("numMusicaAtualIngles"));
 	}
 
 	[Fact]
