@@ -16,11 +16,12 @@ public class Server : MonoBehaviour {
 		}
 	}
 	public void Send(object fields,System.Action<string> call){
-		// One shared flag and callback, so a new Send replaces any request still pending.
+		// Each request hands its reply to its own callback; the shared flag only tells the
+		// timeout below that a reply came.
 		pedidoRealizado = false;
 		callback = call;
 		currentFields = fields;
-		StartCoroutine(serverI (fields));
+		StartCoroutine(serverI (fields, call));
 		// After 10 seconds this only logs; the request keeps running and its reply is still
 		// delivered.
 		setTimeout(()=>{
@@ -31,7 +32,7 @@ public class Server : MonoBehaviour {
 		},10);
 	}
     object currentFields;
-	public IEnumerator serverI(object fields){  
+	public IEnumerator serverI(object fields,System.Action<string> callback){  
 		   
 		WWWForm ff = new WWWForm();
 		foreach (var field in fields.GetType().GetProperties()){
@@ -43,15 +44,13 @@ public class Server : MonoBehaviour {
 		
 		WWW w = new WWW(url, ff);   
 		yield return w;
-		if(!pedidoRealizado){
-			pedidoRealizado = true;
-			if (w.error != null){
-                Debug.Log("ERRO AO CONECTAR");
-			}else{
-				Debug.Log("codigo obtido = "+w.text);
-				callback(w.text);
-			}                
-		}
+		pedidoRealizado = true;
+		if (w.error != null){
+            Debug.Log("ERRO AO CONECTAR");
+		}else{
+			Debug.Log("codigo obtido = "+w.text);
+			callback(w.text);
+		}                
 
 	}
 

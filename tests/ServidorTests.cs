@@ -88,5 +88,12 @@ public class ServidorTests {
 		Jogo.Cmd("key O", "wait 4", "click btnShare", "wait 1");
 		Assert.Equal(usuario, PlayerPrefs.GetString("idFacebook"));
 		Assert.Contains("Facebook posts: Guess the lyrics | Lyrics quiz | I made 10 points. Can you beat me? | http://www.games.example/", Jogo.Saida);
+		// A share asked for while the sign-in's request is still out: each reply reaches its own caller.
+		Jogo.Novo();
+		Est.main.ConectarFace();
+		Est.main.ShareFacebook();
+		Jogo.Cmd("wait 1");
+		Assert.True(Est.id > 0);
+		Assert.Contains("Facebook posts: Guess the lyrics | Lyrics quiz | I made 0 points.", Jogo.Saida);
 	}
 }
