@@ -523,6 +523,7 @@ public class Main : MonoBehaviour {
 
 		btPause.SetActive(false);
 		RegistrarEvento(Eventos.GameOver);
+		MusicManager.stop();
 		MusicManager.setLoop(true);
 
 		MusicManager.play("Sons/Game_over",2,2,Est.desejaSom);
@@ -536,7 +537,6 @@ public class Main : MonoBehaviour {
 		if(Est.id != 0){
 			SalvarServidor();
 		}
-		MusicManager.stop();
 		
 		Est.respondendoPerguntas = false;
 		parouTempo = true;
@@ -777,11 +777,14 @@ public class Main : MonoBehaviour {
 			if(Est.currentTela == "game"){
 			}else if(Est.currentTela == "telaInicial"){
 				
-				EtceteraAndroidManager.alertButtonClickedEvent += (resp)=>{
+				System.Action<string> resposta = null;
+				resposta = (resp)=>{
+					EtceteraAndroidManager.alertButtonClickedEvent -= resposta;
 					if(resp == "Ok"){
 		    			Application.Quit();
 					}
 				};
+				EtceteraAndroidManager.alertButtonClickedEvent += resposta;
 				
 				EtceteraAndroid.showAlert ("Sair", "Tem certeza que deseja sair?", "Ok", "Cancelar");
 				
@@ -1269,7 +1272,7 @@ public class Main : MonoBehaviour {
 		StartCoroutine(AbrirRankingServidor());
 
 		MusicManager.setLoop(true);
-		MusicManager.play("Sons/Ranking",2,2,!Est.desejaSom);
+		MusicManager.play("Sons/Ranking",2,2,Est.desejaSom);
 	}
 	
 	//------------------------
@@ -1400,12 +1403,12 @@ public class Main : MonoBehaviour {
 #if !UNITY_IPHONE || !UNITY_ANDROID
 		if (paused) {
 
-			if(!Est.desejaSom)
+			if(Est.desejaSom)
 			{
 				GetComponent<AudioSource>().mute = true;
 			}
 		}else{
-			if(!Est.desejaSom)
+			if(Est.desejaSom)
 			{
 				GetComponent<AudioSource>().mute = true;
 			}
@@ -1450,7 +1453,7 @@ public class Main : MonoBehaviour {
 	//------------------------
 		
 	public void configuraUISom(){
-		if(!Est.desejaSom){
+		if(Est.desejaSom){
 			Est.main.GetComponent<AudioSource>().mute = true;//desabilita os objetos de som
 		}
 	}

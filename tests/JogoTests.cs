@@ -219,11 +219,13 @@ public class JogoTests {
 	[Fact]
 	public void Pause_ScreenButtonsAndApplicationPause(){
 		Jogo.Novo();
-		Jogo.Jogar();
-		Est.main.GetComponent<AudioSource>().mute = false;
-		Jogo.Cmd("pause");
+		Jogo.Cmd("pause", "resume");
+		Assert.False(Est.main.GetComponent<AudioSource>().mute);
+		Jogo.Cmd("click btSom", "pause");
 		Assert.True(Est.main.GetComponent<AudioSource>().mute);
-		Jogo.Cmd("resume", "click BtPause", "wait 1", "click btPlayPause");
+		Jogo.Cmd("resume");
+		Jogo.Jogar();
+		Jogo.Cmd("click BtPause", "wait 1", "click btPlayPause");
 		Assert.Equal(1, Time.timeScale);
 		Assert.Equal(Vector3.zero, Jogo.Obj("telaPause").transform.localScale);
 		Jogo.Cmd("wait 1", "click btHomePause", "wait 3");
