@@ -264,7 +264,9 @@ public class Button : MonoBehaviour {
 		Time.timeScale = 0f;
 		AudioListener.volume=0;
 		
-		EtceteraAndroidManager.alertButtonClickedEvent += delegate(string resp) {
+		System.Action<string> resposta = null;
+		resposta = delegate(string resp) {
+			EtceteraAndroidManager.alertButtonClickedEvent -= resposta;
 			// Giving up zeroes tempoGeral. Volume comes back only when the stored desejaSom pref
 			// is 0, the value btSom pairs with full volume.
 			if(resp=="Sim") {
@@ -284,6 +286,7 @@ public class Button : MonoBehaviour {
 				}
 			}
 		};
+		EtceteraAndroidManager.alertButtonClickedEvent += resposta;
 		EtceteraAndroid.showAlert( "Voltar", "Tem certeza que deseja desistir?", "Sim","Não");
 		Est.main.desistir=true;
 
