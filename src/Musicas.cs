@@ -160,7 +160,7 @@ public static class Musicas {
 			{"op1","But here's my amber"},
 			{"op2","But she’s got my number"},
 			{"b1op0","Call Me Maybe"},{"b1op1",string.Empty},{"b1op2",string.Empty},
-			{"b2op0","Carly Rar Jepsen"},{"b2p1",string.Empty},{"b2p2",string.Empty}
+			{"b2op0","Carly Rae Jepsen"},{"b2p1",string.Empty},{"b2p2",string.Empty}
 		},
 		new Hashtable() { 
 			{"musica", "Cher (Believe)"},
