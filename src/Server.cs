@@ -6,7 +6,6 @@ public class Server : MonoBehaviour {
     private string url = "http://www.game-server.example/server.php"; 
 
 
-	System.Action<string> callback;
 	void Awake(){
 		// Only the first instance registers itself and survives scene loads; later instances are
 		// left alone.
@@ -19,7 +18,6 @@ public class Server : MonoBehaviour {
 		// Each request hands its reply to its own callback; the shared flag only tells the
 		// timeout below that a reply came.
 		pedidoRealizado = false;
-		callback = call;
 		currentFields = fields;
 		StartCoroutine(serverI (fields, call));
 		// After 10 seconds this only logs; the request keeps running and its reply is still
