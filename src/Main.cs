@@ -296,11 +296,11 @@ public class Main : MonoBehaviour {
 		Debug.Log("CallbackNome nomeFacebook:"+dict["name"].ToString());
 		Est.faceMe = true;
 		Est.server.Send(
-			new ao<string,string,string,int>(
-			PlayerPrefs.GetString("idFacebook"),
-			PlayerPrefs.GetString("emailFacebook"),
-			PlayerPrefs.GetString("nomeFacebook"),
-			modoApp),delegate( string resp ){
+			new {
+			idFacebook = PlayerPrefs.GetString("idFacebook"),
+			emailFacebook = PlayerPrefs.GetString("emailFacebook"),
+			nomeFacebook = PlayerPrefs.GetString("nomeFacebook"),
+			lingua = modoApp},delegate( string resp ){
 					Debug.LogWarning("ConectarFacebook : "+resp);
 					PlayerPrefs.SetInt("id",int.Parse(resp));
 					Est.id = int.Parse(resp);
@@ -322,7 +322,7 @@ public class Main : MonoBehaviour {
 		if(Est.faceMe)
 		{
 			Est.server.Send(
-				new ap<string>("singpop"),
+				new { compartilhar = "singpop" },
 				delegate( string resp ){
 					Debug.LogWarning("USERID "+FB.UserId+" resp "+resp);
 					tentouPublicar = false;
