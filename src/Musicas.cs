@@ -7,7 +7,7 @@ using System.Collections.Generic;
 /// question, and callers pick entries by index from 0 to perguntasIngles.Count - 1. An empty list
 /// would make any random pick fail, so the bank must keep at least one entry.
 /// </summary>
-public static class Musicas {
+public static partial class Musicas {
 	public static List<Hashtable> perguntasIngles = new List<Hashtable>() {
 		new Hashtable() { 
 			{"musica", "Adele (Rolling In The Deep)"},

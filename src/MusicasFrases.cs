@@ -6,7 +6,7 @@ using UnityEngine;
 /// Static question banks for the quiz. Each Hashtable holds the keys "pergunta", "opcao0" to
 /// "opcao2" and "certa". Reading code must use these exact key strings.
 /// </summary>
-public static class Musicas2
+public static partial class Musicas
 {
     public static List<Hashtable> perguntasIngles2 = new List<Hashtable>()
     {
