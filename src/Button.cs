@@ -143,7 +143,7 @@ public class Button : MonoBehaviour {
 			PlayerPrefs.SetString ("idFacebook", string.Empty);
 			PlayerPrefs.SetString ("emailFacebook", string.Empty);
 			PlayerPrefs.SetString("nomeFacebook", string.Empty);
-			PlayerPrefs.SetInt("id", (int)(0));
+			PlayerPrefs.SetInt("id", 0);
 			Est.main.btFace.GetComponent<tk2dSprite>().SetSprite("BTN-facebook");
 			FB.Logout ();
 		} else {

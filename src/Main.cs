@@ -249,7 +249,7 @@ public class Main : MonoBehaviour {
 	public bool bonusPublic;
 	
 	public void RegistrarEvento(Eventos tipoEvento){
-		FlurryAgent.Instance.logEvent(_eventos[tipoEvento].ToString());
+		FlurryAgent.Instance.logEvent(_eventos[tipoEvento]);
 	}
 	
 	void OnInitComplete(){
@@ -451,7 +451,7 @@ public class Main : MonoBehaviour {
 	}
 
 	void resetConq(){
-		for (int i  = 0; i < 30; i++) {
+		for (int i  = 0; i < conquistasValores.Length; i++) {
 			PlayerPrefs.SetInt("conq"+i,0);
 		}
 	}
@@ -818,8 +818,6 @@ public class Main : MonoBehaviour {
 				setText("tempoSub","0");
 			}else{
 				
-				float deltat = Est.tempoSubOrig/10;
-				
 				int cenario = (int)System.Math.Floor(10*(tempoSub/Est.tempoSubOrig));
 				barra1.dimensions = new Vector2(370*(tempoSub/Est.tempoSubOrig),barra1.dimensions.y);
 				barra2.dimensions = new Vector2(370*(tempoSub/Est.tempoSubOrig),barra1.dimensions.y);
@@ -918,20 +916,16 @@ public class Main : MonoBehaviour {
 			iTween.ScaleTo(conquistasObj2[i], iTween.Hash("x", 0,"y", 1,"delay",0.05f,"time",0.05f, "islocal", true, "easetype",iTween.EaseType.easeInCubic));
 			
 			yield return new WaitForSeconds(0.05f);
-			string valorconq = string.Empty;
-			
 			if(PlayerPrefs.GetInt("conq"+(conquistaAba*10 + i)) != 1){
 				conquistasObj[i].GetComponent<tk2dSprite>().SetSprite("Trofeu_NaoSelecionadoBloqueado");
 			}else{
-				conquistasObj[i].GetComponent<tk2dSprite>().SetSprite((conquistasValores[conquistaAba*10 + i])["sprite"].ToString()+valorconq);
+				conquistasObj[i].GetComponent<tk2dSprite>().SetSprite((conquistasValores[conquistaAba*10 + i])["sprite"].ToString());
 			}
-			
-			string valorconq2 = string.Empty;
 			
 			if(PlayerPrefs.GetInt("conq"+(conquistaAba*10 + i+5)) != 1){
 				conquistasObj2[i].GetComponent<tk2dSprite>().SetSprite("Trofeu_NaoSelecionadoBloqueado");
 			}else{
-				conquistasObj2[i].GetComponent<tk2dSprite>().SetSprite((conquistasValores[conquistaAba*10 + i+5])["sprite"].ToString()+valorconq2);
+				conquistasObj2[i].GetComponent<tk2dSprite>().SetSprite((conquistasValores[conquistaAba*10 + i+5])["sprite"].ToString());
 			}
 			
 			iTween.ScaleTo(conquistasObj[i], iTween.Hash("x", 1,"y", 1,"time",0.05f, "islocal", true, "easetype",iTween.EaseType.easeOutCubic));
@@ -1005,8 +999,6 @@ public class Main : MonoBehaviour {
 			}
 
 			
-			float deltat = Est.tempoSubOrig/10;
-			
 			int cenario = (int)System.Math.Floor(10*(tempoSub/Est.tempoSubOrig));
 			
 			GameObject bonus = GameObject.Find("bonus");
@@ -1079,9 +1071,9 @@ public class Main : MonoBehaviour {
 		btPause.SetActive(true);
 		setConquista("joguevezes");
 		
-		GameObject.Find("level1").GetComponent<tk2dTextMesh>().text = ""+(1);
-		GameObject.Find("level2").GetComponent<tk2dTextMesh>().text = ""+(1);
-		GameObject.Find("level3").GetComponent<tk2dTextMesh>().text = ""+(1);
+		GameObject.Find("level1").GetComponent<tk2dTextMesh>().text = "1";
+		GameObject.Find("level2").GetComponent<tk2dTextMesh>().text = "1";
+		GameObject.Find("level3").GetComponent<tk2dTextMesh>().text = "1";
 		level = 0;
 		Est.currentTela = "telaPergunta1";
 		setText("pontos","0");
@@ -1316,7 +1308,7 @@ public class Main : MonoBehaviour {
 	}
 	private void changeRanking(string str,string[] valores){
 		
-		GameObject rank = GameObject.Find(""+str);
+		GameObject rank = GameObject.Find(str);
 		Transform[] childrenTransforms = rank.GetComponentsInChildren<Transform>();
 		try{
 		foreach (var child in childrenTransforms) {
@@ -1442,7 +1434,7 @@ public class Main : MonoBehaviour {
 	public void showElement (string boxN, float spM = 1) {
 		Est.currentTela = boxN;
 
-		gameObject.SendMessage(""+boxN);
+		gameObject.SendMessage(boxN);
 		
 	}
 	
@@ -1471,7 +1463,6 @@ public class Main : MonoBehaviour {
 	void TestaConquistas(int codC){
 		Hashtable elConq = conquistasValores[codC];
 		int numA = (int)elConq["numA"];
-		int auxT = 0;
 		switch (elConq["type"] as string) {
 			case "erre":
 				if(erros >= numA){

@@ -36,7 +36,7 @@ public class Server : MonoBehaviour {
 		foreach (var field in fields.GetType().GetProperties()){
 			// Each public property becomes a form field through ToString; a null property value
 			// throws here.
-			ff.AddField(field.Name.ToString(),field.GetValue(fields,null).ToString());
+			ff.AddField(field.Name,field.GetValue(fields,null).ToString());
 		}
         ff.AddField("game","spotter");
 		
