@@ -43,22 +43,22 @@ public class Button : MonoBehaviour {
 		// Only non-public instance methods match. With no match GetMethod gives null and the
 		// Invoke below throws.
 		MethodInfo mi = this.GetType().GetMethod(this.name, BindingFlags.NonPublic | BindingFlags.Instance);
-		tk2dSprite ttemp = this.GetComponent<tk2dSprite>();
+		tk2dSprite sprite = this.GetComponent<tk2dSprite>();
 		// The pressed look is a sprite named with a "_c" suffix, and any id other than 0 is taken
 		// to mean that variant exists.
-		if (ttemp.GetSpriteIdByName(ttemp.CurrentSprite.name+"_c")!=0){
+		if (sprite.GetSpriteIdByName(sprite.CurrentSprite.name+"_c")!=0){
 			try {
-				ttemp.SetSprite(ttemp.CurrentSprite.name+"_c");
+				sprite.SetSprite(sprite.CurrentSprite.name+"_c");
 				// Swapping back, the sound and the action wait 0.15 s on Main's timer, so the
 				// pressed frame stays visible.
 				Est.main.setTimeout (()=>{
 					// Splitting on "_c" and keeping the first part restores the base name, e.g.
 					// "BTN-play_c" becomes "BTN-play".
-					string[] bots=ttemp.CurrentSprite.name.Split(new string[] {"_c"}, StringSplitOptions.None);
-					ttemp.SetSprite(bots[0]);
+					string[] bots=sprite.CurrentSprite.name.Split(new string[] {"_c"}, StringSplitOptions.None);
+					sprite.SetSprite(bots[0]);
 					// Sprites whose name contains "voltar" get the back sound, all others the
 					// click sound.
-					if (ttemp.CurrentSprite.name.Contains("voltar")) {
+					if (sprite.CurrentSprite.name.Contains("voltar")) {
 						Est.main.GetComponent<AudioSource> ().PlayOneShot (clickBotaoVoltar);
 					} else {
 						Est.main.GetComponent<AudioSource> ().PlayOneShot (clickBotao);
@@ -69,7 +69,7 @@ public class Button : MonoBehaviour {
 				
 			}
 		} else {
-			if (ttemp.CurrentSprite.name.Contains("voltar")) {
+			if (sprite.CurrentSprite.name.Contains("voltar")) {
 				Est.main.GetComponent<AudioSource> ().PlayOneShot (clickBotaoVoltar);
 			} else {
 				Est.main.GetComponent<AudioSource> ().PlayOneShot (clickBotao);
@@ -319,9 +319,9 @@ public class Button : MonoBehaviour {
 	}
 	void conquistaDisplay (int i){
 		
-		tk2dSprite resp=this.gameObject.GetComponent<tk2dSprite>();
+		tk2dSprite sprite=this.gameObject.GetComponent<tk2dSprite>();
 		
-		Est.main.selectConquista(this.gameObject, resp.GetCurrentSpriteDef().name);
+		Est.main.selectConquista(this.gameObject, sprite.GetCurrentSpriteDef().name);
 		
 		Est.ckTime = Time.time + 0.3f;
 
@@ -333,12 +333,12 @@ public class Button : MonoBehaviour {
 		marcarConq ();
 	}
 	void marcarConq(){
-		GameObject resp=GameObject.Find("marcacao");
+		GameObject marcacao=GameObject.Find("marcacao");
 		
-		iTween.ScaleTo(resp, iTween.Hash("x", 0.8, "y", 0.8, "time", 0.07));
-		iTween.ScaleTo(resp, iTween.Hash("x", 1, "y", 1, "time", 0.07, "delay",0.07,"easetype",iTween.EaseType.spring));
-		resp.renderer.enabled=true;
-		resp.transform.position=this.transform.position;
+		iTween.ScaleTo(marcacao, iTween.Hash("x", 0.8, "y", 0.8, "time", 0.07));
+		iTween.ScaleTo(marcacao, iTween.Hash("x", 1, "y", 1, "time", 0.07, "delay",0.07,"easetype",iTween.EaseType.spring));
+		marcacao.renderer.enabled=true;
+		marcacao.transform.position=this.transform.position;
 	}
 	void conquista1(){
 		conquistaDisplay (0);

@@ -818,10 +818,10 @@ public class Main : MonoBehaviour {
 				setText("tempoSub","0");
 			}else{
 				
-				int cenario = (int)System.Math.Floor(10*(tempoSub/Est.tempoSubOrig));
+				int decimosRestantes = (int)System.Math.Floor(10*(tempoSub/Est.tempoSubOrig));
 				barra1.dimensions = new Vector2(370*(tempoSub/Est.tempoSubOrig),barra1.dimensions.y);
 				barra2.dimensions = new Vector2(370*(tempoSub/Est.tempoSubOrig),barra1.dimensions.y);
-				setText("tempoSub",""+cenario);
+				setText("tempoSub",""+decimosRestantes);
 			}
 			
 		}
@@ -850,16 +850,16 @@ public class Main : MonoBehaviour {
 	void marcarResposta(GameObject obj,bool correto){
 		if(correto){
 			obj.GetComponent<tk2dSprite>().SetSprite("box-resposta-correta");
-			Transform[] childrenTransforms1 = obj.GetComponentsInChildren<Transform>();
-			foreach (var child in childrenTransforms1) {
+			Transform[] childrenTransforms = obj.GetComponentsInChildren<Transform>();
+			foreach (var child in childrenTransforms) {
 				if (child.gameObject.name == "Sprite") {
 					child.gameObject.renderer.enabled = false;
 				}
 			}
 		}else{
 			obj.GetComponent<tk2dSprite>().SetSprite("box-resposta-errada");
-			Transform[] childrenTransforms2 = obj.GetComponentsInChildren<Transform>();
-			foreach (var child in childrenTransforms2) {
+			Transform[] childrenTransforms = obj.GetComponentsInChildren<Transform>();
+			foreach (var child in childrenTransforms) {
 			if (child.gameObject.name == "Sprite") {
 					child.gameObject.renderer.enabled = false;
 				}
@@ -870,8 +870,8 @@ public class Main : MonoBehaviour {
 	void resetarRespostas(){
 		for (int i = 0; i < 3; i++) {
 			perguntasObj[i].GetComponent<tk2dSprite>().SetSprite("box-resposta");
-			Transform[] childrenTransforms3 = perguntasObj[i].GetComponentsInChildren<Transform>();
-			foreach (var child in childrenTransforms3) {
+			Transform[] childrenTransforms = perguntasObj[i].GetComponentsInChildren<Transform>();
+			foreach (var child in childrenTransforms) {
 			if (child.gameObject.name == "Sprite") {
 					child.gameObject.renderer.enabled = true;
 				}
@@ -999,10 +999,10 @@ public class Main : MonoBehaviour {
 			}
 
 			
-			int cenario = (int)System.Math.Floor(10*(tempoSub/Est.tempoSubOrig));
+			int decimosRestantes = (int)System.Math.Floor(10*(tempoSub/Est.tempoSubOrig));
 			
 			GameObject bonus = GameObject.Find("bonus");
-			bonus.GetComponent<tk2dTextMesh>().text = "+"+cenario;
+			bonus.GetComponent<tk2dTextMesh>().text = "+"+decimosRestantes;
 
 			bonus.transform.position =  new Vector3(btn.transform.localPosition.x,btn.transform.localPosition.y,-3);
 			bonus.transform.localScale = new Vector3(2,2,1);
@@ -1012,7 +1012,7 @@ public class Main : MonoBehaviour {
 			iTween.ScaleTo(bonus,iTween.Hash("y",0,"x",0,"time",0.3f,"delay",0.4f,"islocal",true,"easetype",iTween.EaseType.linear));
 
 			setTimeout(delegate() {
-				Est.pontos += cenario;
+				Est.pontos += decimosRestantes;
 				TestaConquistasTipo("pontos");
 				
 				podePontos = true;
@@ -1187,15 +1187,15 @@ public class Main : MonoBehaviour {
 			tempoSub = atual.length;
 			int numQ = UnityEngine.Random.Range(1,3);
 			
-			string[] txcerto = {"What's the name of the band/artist?","?Cual es el nombre del artista/de la banda?"};
-			string[] txerrado = {"What song is this?","?Cual es el nombre de la cancion?"};
+			string[] txArtista = {"What's the name of the band/artist?","?Cual es el nombre del artista/de la banda?"};
+			string[] txMusica = {"What song is this?","?Cual es el nombre de la cancion?"};
 			
 			if(numQ == 1){
 				
-				setText("enunciadoBonus",txerrado[modoApp]); 
+				setText("enunciadoBonus",txMusica[modoApp]); 
 			}else{
 				
-				setText("enunciadoBonus",txcerto[modoApp]); 
+				setText("enunciadoBonus",txArtista[modoApp]); 
 			}
 		
 			int numMusicaAtual2 = 0;
@@ -1364,9 +1364,9 @@ public class Main : MonoBehaviour {
 			//2  nome
 			//3  quantidade pontos
 			
-			GameObject temp = (GameObject) Instantiate(boxRanking,Vector3.up*(-110*i+220),Quaternion.identity);
-			temp.transform.parent = boxs.transform;
-			CarregarInformacoesRanking(temp,info[2],(i+1).ToString(),info[3],info[1]);
+			GameObject box = (GameObject) Instantiate(boxRanking,Vector3.up*(-110*i+220),Quaternion.identity);
+			box.transform.parent = boxs.transform;
+			CarregarInformacoesRanking(box,info[2],(i+1).ToString(),info[3],info[1]);
 		}
 		
 		boxs.transform.position = Vector3.zero;
@@ -1566,11 +1566,11 @@ public class Main : MonoBehaviour {
 	        return string.Empty;
 	    }
 // Return char and concat substring.
-		string tempos = s.Trim();
-		char[] tempos2 = tempos.ToCharArray();
-		tempos2[0] = char.ToUpper(tempos2[0]);
-		Debug.Log(""+new string(tempos2));
-	    return new string(tempos2);
+		string texto = s.Trim();
+		char[] letras = texto.ToCharArray();
+		letras[0] = char.ToUpper(letras[0]);
+		Debug.Log(""+new string(letras));
+	    return new string(letras);
 	}
 	
 	public void setTimeout(Action a,float tempo){

@@ -32,22 +32,22 @@ public class Server : MonoBehaviour {
     object currentFields;
 	public IEnumerator serverI(object fields,System.Action<string> callback){  
 		   
-		WWWForm ff = new WWWForm();
+		WWWForm wwwf = new WWWForm();
 		foreach (var field in fields.GetType().GetProperties()){
 			// Each public property becomes a form field through ToString; a null property value
 			// throws here.
-			ff.AddField(field.Name,field.GetValue(fields,null).ToString());
+			wwwf.AddField(field.Name,field.GetValue(fields,null).ToString());
 		}
-        ff.AddField("game","spotter");
+        wwwf.AddField("game","spotter");
 		
-		WWW w = new WWW(url, ff);   
-		yield return w;
+		WWW www = new WWW(url, wwwf);   
+		yield return www;
 		pedidoRealizado = true;
-		if (w.error != null){
+		if (www.error != null){
             Debug.Log("ERRO AO CONECTAR");
 		}else{
-			Debug.Log("codigo obtido = "+w.text);
-			callback(w.text);
+			Debug.Log("codigo obtido = "+www.text);
+			callback(www.text);
 		}                
 
 	}
